@@ -37,7 +37,7 @@ namespace Evrerel.Models.FlowForm
         public FormStatus Status { get; set; }
 
         /// <summary>
-        /// This form does not map UpdateTimeLocal onto IForm explicitly as the others do.
+        /// Approval outcome, separate from the workflow Status.
         /// </summary>
         public FlowResult FlowResult { get; set; }
     }
